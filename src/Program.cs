@@ -29,7 +29,6 @@ namespace XproConsole
             }
             catch (Exception sysExp)
             {
-                Console.ReadKey();
                 Console.WriteLine("Execution Error - " + sysExp.Message);
             }
             Console.ReadKey();
